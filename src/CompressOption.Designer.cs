@@ -80,6 +80,7 @@ namespace AviFile
       this.trkQuality.Size = new System.Drawing.Size(223, 45);
       this.trkQuality.TabIndex = 3;
       this.trkQuality.Value = 100;
+      this.trkQuality.ValueChanged += new System.EventHandler(this.trkQuality_ValueChanged);
       // 
       // lblQualityValue
       // 

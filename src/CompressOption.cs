@@ -60,6 +60,11 @@ namespace AviFile
       }
     }
 
+    private void trkQuality_ValueChanged(object sender, EventArgs e)
+    {
+      lblQualityValue.Text = trkQuality.Value.ToString();
+    }
+
     /// <summary>
     /// Runs on every close, including the title-bar button, so settings are always stored.
     /// </summary>

@@ -19,6 +19,7 @@ public class CompressOptionTests
     codec.SelectedIndex = 1;
     Assert.True(quality.Enabled);
     quality.Value = 40;
+    Assert.Equal("40", dlg.Controls.Find("lblQualityValue", true)[0].Text);
     dlg.Show();
     ((Button)dlg.Controls["butOK"]).PerformClick();
     Assert.Equal(0x73646976u, dlg.AviCompressions.fccType); // 'vids'
