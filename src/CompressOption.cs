@@ -74,8 +74,9 @@ namespace AviFile
       // DropDownList style keeps the text equal to a listed item, so it is always a dictionary
       // key.
       compressOption.fccHandler = dicCodec[cboCodec.Text];
-      // Range 0–100. Stored even while the quality controls are disabled.
-      compressOption.dwQuality = (uint)trkQuality.Value;
+      // The slider's 0–100 scaled to the compressor's 0–10000. Stored even while the quality
+      // controls are disabled.
+      compressOption.dwQuality = (uint)trkQuality.Value * 100;
       compressOption.dwFlags = 4u;
       compressOption.dwFlags |= 8u;
     }

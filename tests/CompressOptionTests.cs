@@ -24,7 +24,7 @@ public class CompressOptionTests
     ((Button)dlg.Controls["butOK"]).PerformClick();
     Assert.Equal(0x73646976u, dlg.AviCompressions.fccType); // 'vids'
     Assert.Equal(0x64697663u, dlg.AviCompressions.fccHandler); // 'cvid'
-    Assert.Equal(40u, dlg.AviCompressions.dwQuality);
+    Assert.Equal(4000u, dlg.AviCompressions.dwQuality); // the compressor's 0-10000 scale
     Assert.Equal(12u, dlg.AviCompressions.dwFlags);
   }
 
